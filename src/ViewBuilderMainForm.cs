@@ -24,9 +24,8 @@ namespace ViewBuilder
         {
             //---add blank html page
             this.browser.DocumentText = "<HTML><HEAD></HEAD><BODY></BODY></HTML>";
-            // Doc is static, so this one document object is shared by every handler and handed on
-            // to CSSForm. Each Navigate below loads a new document into the browser, and the
-            // handlers keep calling execCommand and selection through this stored reference.
+            // Doc is static, so the current document object is shared by every handler and handed
+            // on to CSSForm. Each load makes a new document, so DocumentCompleted takes Doc again.
             Doc = (IHTMLDocument2)browser.Document.DomDocument;
             // Editing stays off for the blank startup page. DocumentCompleted switches it on once
             // a real page has loaded.
@@ -55,6 +54,7 @@ namespace ViewBuilder
 
             // This handler runs after every Navigate (open, new, and both focus-leave handlers),
             // so design mode is switched back on each time a page finishes loading.
+            Doc = (IHTMLDocument2)browser.Document.DomDocument;
             doc.designMode = "On";
         }
 

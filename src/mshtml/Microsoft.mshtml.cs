@@ -68,3 +68,42 @@ namespace mshtml
         }
     }
 }
+
+namespace mshtml
+{
+    /// <summary>
+    /// Base of IHTMLDocument2; nothing calls it directly, so it declares no members.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("626FC520-A41E-11CF-A731-00A0C9082637")]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface IHTMLDocument
+    {
+    }
+}
+
+namespace mshtml
+{
+    /// <summary>
+    /// The text range that selection.createRange gives; only the members the editor calls.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("3050F220-98B5-11CF-BB82-00AA00BDCE0B")]
+    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface IHTMLTxtRange
+    {
+        string text
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(1004)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(1004)]
+            [param: global::System.Runtime.InteropServices.In()]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1026)]
+        void pasteHTML([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string html);
+    }
+}
