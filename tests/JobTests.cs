@@ -21,7 +21,7 @@ namespace ViewBuilder.Tests
         private void OpenPage()
         {
             Start();
-            Modal(() => Click("openFile"), WritePage());
+            Click("openFile", path: WritePage());
             Pump(() => Code.Text.Contains("<b>hi</b>"));
         }
 
@@ -58,7 +58,7 @@ namespace ViewBuilder.Tests
             StartNew();
             TypeAndSelect("saved text");
             string path = Path.Combine(dir, "out.html");
-            Modal(() => Click("saveFile"), path);
+            Click("saveFile", path: path);
             Assert.Contains("saved text", File.ReadAllText(path));
             Assert.Equal("out.html", Get<Label>("fileNameLabel").Text);
         }
@@ -182,7 +182,7 @@ namespace ViewBuilder.Tests
             InsertImageForm image = Opened<InsertImageForm>();
             string picture = Path.Combine(dir, "pic.png");
             File.WriteAllBytes(picture, new byte[0]);
-            Modal(() => Click("openImageButton", image), picture);
+            Click("openImageButton", image, picture);
             Get<TextBox>("altText", image).Text = "logo";
             Click("insertImageButton", image);
             Assert.Contains("<IMG alt=\"logo\" src = \"" + picture + "\" >", Browser.Text);
@@ -195,7 +195,7 @@ namespace ViewBuilder.Tests
             string css = Path.Combine(dir, "look.css");
             File.WriteAllText(css, "h1 { color: green; }");
             Click("cssToolsButton");
-            Modal(() => Click("linkCSSButton", Opened<CSSForm>()), css);
+            Click("linkCSSButton", Opened<CSSForm>(), css);
             Pump(() => Css.Text == "h1 { color: green; }");
             Assert.Contains("<LINK rel=\"stylesheet\" type=\"text/css\" href=\"" + css + "\" >\n</HEAD>", Browser.Text);
         }
@@ -243,7 +243,7 @@ namespace ViewBuilder.Tests
         {
             StartNew();
             string blank = form.TempFileName;
-            Modal(() => Click("openFile"), WritePage());
+            Click("openFile", path: WritePage());
             Pump(() => Code.Text.Contains("<b>hi</b>"));
             Code.Focus();
             Browser.Focus();

@@ -13,7 +13,8 @@ namespace ViewBuilder.Tests
 {
     /// <summary>
     /// Drives the program's windows as a user does: finds controls and tool strip items by name,
-    /// pumps the message loop until a load has finished, and answers modal dialogs from a timer.
+    /// clicks them, answering the modal dialogs a click opens, and pumps the message loop until a
+    /// load has finished.
     /// </summary>
     public class Ui : IDisposable
     {
@@ -75,12 +76,41 @@ namespace ViewBuilder.Tests
             }
         }
 
-        protected void Click(string name, Form owner = null)
+        /// <summary>
+        /// Clicks a button or tool strip item and answers each modal dialog the click opens: a
+        /// file dialog gets path and its Open or Save button (Cancel without a path), a message
+        /// box is closed. Gives the messages shown.
+        /// </summary>
+        protected List<string> Click(string name, Form owner = null, string path = null)
         {
             object item = Get<object>(name, owner);
-            if (item is ToolStripItem) { ((ToolStripItem)item).PerformClick(); }
-            else { ((Button)item).PerformClick(); }
-            Application.DoEvents();
+            List<string> messages = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (message != null)
+                    {
+                        messages.Add((string)message.GetValue(dialog));
+                        dialog.Close();
+                        continue;
+                    }
+                    Label label = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
+                    dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                    dialog.Controls.OfType<Button>().First(b => path == null ? b.Text == "Cancel" : b.Text == "Open" || b.Text == "Save").PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                if (item is ToolStripItem) { ((ToolStripItem)item).PerformClick(); }
+                else { ((Button)item).PerformClick(); }
+                Application.DoEvents();
+            }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
         }
 
         protected static T Opened<T>() where T : Form
@@ -97,36 +127,6 @@ namespace ViewBuilder.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-        }
-
-        /// <summary>
-        /// Runs act and answers each modal dialog it opens: a file dialog gets path and its
-        /// Open or Save button, a message box is closed. Gives the messages shown.
-        /// </summary>
-        protected static List<string> Modal(Action act, string path = null)
-        {
-            List<string> messages = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form dialog in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList())
-                {
-                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (message != null)
-                    {
-                        messages.Add((string)message.GetValue(dialog));
-                        dialog.Close();
-                        continue;
-                    }
-                    Label label = dialog.Controls.OfType<Label>().First(l => l.Text == "File name:");
-                    dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
-                    dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
         }
 
         public void Dispose()
