@@ -154,12 +154,23 @@ namespace System.Windows.Forms
         public string text
         {
             get { return browser.SelectedText.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
-            set { if (Current) { browser.SelectedText = value.Replace("\r\n", "\n"); } }
+            set { Replace(value.Replace("\r\n", "\n")); }
         }
 
         public void pasteHTML(string html)
         {
-            if (Current) { browser.SelectedText = WebBrowser.BoxText(html); }
+            Replace(WebBrowser.BoxText(html));
+        }
+
+        /// <summary>
+        /// Replaces the selection. Mono's text box does not repaint the lines below an edit made
+        /// while it is not focused, so the whole box is redrawn.
+        /// </summary>
+        private void Replace(string boxText)
+        {
+            if (!Current) { return; }
+            browser.SelectedText = boxText;
+            browser.Invalidate();
         }
 
         public bool execCommand(string cmdID, bool showUI, object value)
