@@ -27,8 +27,8 @@ namespace ViewBuilder
             // Doc is static, so the current document object is shared by every handler and handed
             // on to CSSForm. Each load makes a new document, so DocumentCompleted takes Doc again.
             Doc = (IHTMLDocument2)browser.Document.DomDocument;
-            // Editing stays off for the blank startup page. DocumentCompleted switches it on once
-            // a real page has loaded.
+            // Editing stays off until the blank startup page has loaded. DocumentCompleted switches
+            // it on once a page has loaded.
             doc.designMode = "Off";
             CheckSelectionOnly = false;
         }
