@@ -38,7 +38,7 @@ namespace System.Windows.Forms
 
         public string DocumentText
         {
-            get { return Text.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
+            get { return PageText(Text); }
             set { Load(() => value, "about:blank"); }
         }
 
@@ -79,6 +79,12 @@ namespace System.Windows.Forms
         {
             html = Regex.Replace(html, "<(/?)([A-Za-z][A-Za-z0-9]*)", m => "<" + m.Groups[1].Value + m.Groups[2].Value.ToUpperInvariant());
             return html.Replace("\r\n", "\n");
+        }
+
+        /// <summary>The box's text as the page gives it: "\r\n" line breaks.</summary>
+        internal static string PageText(string boxText)
+        {
+            return boxText.Replace("\r\n", "\n").Replace("\n", "\r\n");
         }
     }
 
@@ -153,7 +159,7 @@ namespace System.Windows.Forms
 
         public string text
         {
-            get { return browser.SelectedText.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
+            get { return WebBrowser.PageText(browser.SelectedText); }
             set { Replace(value.Replace("\r\n", "\n")); }
         }
 
