@@ -15,6 +15,10 @@ namespace ViewBuilder
         public ViewBuilderMainForm()
         {
             InitializeComponent();
+            // Mono's ToolStripTextBox sizes itself from its hosted box, which its first layout
+            // leaves 0 wide; a minimum width keeps the designer's 100.
+            findText.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
+            replaceWith.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
         }
 
         //**** EVENT HANDLER REGION!!!! ****

@@ -231,6 +231,7 @@ namespace ViewBuilder.Tests
         public void FindAndReplace_ChangesTheCodeEditor()
         {
             StartNew();
+            Assert.True(Get<ToolStripTextBox>("findText").Width >= 100 && Get<ToolStripTextBox>("replaceWith").Width >= 100);
             Code.Focus();
             Get<ToolStripTextBox>("findText").Text = "TITLE";
             Get<ToolStripTextBox>("replaceWith").Text = "title";
