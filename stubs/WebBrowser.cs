@@ -169,14 +169,16 @@ namespace System.Windows.Forms
         }
 
         /// <summary>
-        /// Replaces the selection. Mono's text box does not repaint the lines below an edit made
-        /// while it is not focused, so the whole box is redrawn.
+        /// Replaces the selection and puts the caret after it. The box's text is rebuilt, since
+        /// setting Mono's SelectedText over a selection made with the keyboard across a line
+        /// break throws.
         /// </summary>
         private void Replace(string boxText)
         {
             if (!Current) { return; }
-            browser.SelectedText = boxText;
-            browser.Invalidate();
+            int start = browser.SelectionStart;
+            browser.Text = browser.Text.Remove(start, browser.SelectedText.Length).Insert(start, boxText);
+            browser.Select(start + boxText.Length, 0);
         }
 
         public bool execCommand(string cmdID, bool showUI, object value)
