@@ -59,7 +59,7 @@ namespace ViewBuilder
 
             // The paste below reads from the clipboard, so this must happen first. The clipboard
             // and HtmlTable are set even when no document is open.
-            Clipboard.SetText(tableStringBuilder.ToString(), TextDataFormat.Html);
+            Clipboard.SetText(new Text().toClipboardHtml(tableStringBuilder.ToString()), TextDataFormat.Html);
 
             //sets the html table variable to the table html
             HtmlTable = tableStringBuilder.ToString();
@@ -94,7 +94,7 @@ namespace ViewBuilder
         }
 
         /// <summary>
-        /// Only non-numeric or too-large input is caught. The row count is applied before the
+        /// Only non-numeric, too-large or negative input is caught. The row count is applied before the
         /// column count.
         /// </summary>
         private void buildTableButton_Click(object sender, EventArgs e)
@@ -114,6 +114,10 @@ namespace ViewBuilder
             catch (System.OverflowException)
             {
                 MessageBox.Show("You have entered too large of a number value. Please try a smaller number value", "Error");
+            }
+            catch (System.ArgumentException)
+            {
+                MessageBox.Show("You have entered a negative number value. Please try a number value of 0 or more", "Error");
             }
         }//end of build table button ok
 

@@ -20,7 +20,7 @@ namespace ViewBuilder
             // The form is pasted at the caret, with its closing tag, through the clipboard.
             string form = "<FORM action=\"" + actionText.Text + "\" method=\"" + methodComboBox.Text + "\">\r\n</FORM>\r\n";
 
-            Clipboard.SetText(form, TextDataFormat.Html);
+            Clipboard.SetText(new Text().toClipboardHtml(form), TextDataFormat.Html);
 
             if (ViewBuilderMainForm.Doc != null)
             {

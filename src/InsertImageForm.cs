@@ -50,14 +50,14 @@ namespace ViewBuilder
 
         private void insertImageButton_Click(object sender, EventArgs e)
         {
-            // The alternative text and path go into the tag exactly as typed, so the path field
-            // can be edited by hand after browsing.
-            string pickedImage = "<img alt=\"" + altText.Text + "\" src = \"" + imageFileText.Text + "\" >";
+            // The path goes into the tag exactly as typed, so the path field can be edited by hand
+            // after browsing. The alternative text is encoded, so quotes and brackets stay in it.
+            string pickedImage = "<img alt=\"" + System.Net.WebUtility.HtmlEncode(altText.Text) + "\" src = \"" + imageFileText.Text + "\" >";
    
             
             // The paste below reads from the clipboard, so this must come first. The clipboard is
             // set even when no document is open.
-            Clipboard.SetText(pickedImage, TextDataFormat.Html);
+            Clipboard.SetText(new Text().toClipboardHtml(pickedImage), TextDataFormat.Html);
 
            
             if (ViewBuilderMainForm.Doc != null)

@@ -57,10 +57,10 @@ namespace ViewBuilder
          */
         public String getStringBetweenTags(String value, String startTag, String endTag)
         {
-            if(value.Contains(startTag) && value.Contains(endTag))
+            if(value.Contains(startTag) && value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length) >= 0)
             {
                 int startPosInValue = value.IndexOf(startTag) + startTag.Length;
-                return value.Substring(startPosInValue, value.IndexOf(endTag) - startPosInValue);
+                return value.Substring(startPosInValue, value.IndexOf(endTag, startPosInValue) - startPosInValue);
             }
             else return null;
         }
@@ -120,6 +120,7 @@ namespace ViewBuilder
                 if (current.Contains("<LINK"))
                 {
                     string linkFile = getStringBetweenTags(html, "href", ".css"); //this is the string between href and .css
+                    if (linkFile == null) { return CSSText; } //a link to no .css file, such as an icon, gives no CSS
                     string linkFile2 = linkFile.Replace("=", ""); //this removes the equals sign from the string
                     String CSSFile = linkFile2.Replace("\"", ""); //this removes the quotation mark from the string
 
@@ -158,6 +159,7 @@ namespace ViewBuilder
                     linkFile += ".css";
 
                     string linkFile2 = getStringBetweenTags(linkFile, "href=", ".css");
+                    if (linkFile2 == null) { return CSSText; } //a link to no .css file, such as an icon, gives no CSS
                     string CSSFile = linkFile2.Replace("\"", "") + ".css";
 
                     System.IO.StreamReader cssDoc = new System.IO.StreamReader(CSSFile);
@@ -182,12 +184,12 @@ namespace ViewBuilder
         public String removeStyleElement(string html)
         {
             string current = html.ToUpper();
-            string html_styleRemoved = "";
+            string html_styleRemoved = html;
             if (current.Contains("<STYLE") || current.Contains("</STYLE"))
             {
-                html_styleRemoved = html.Replace(getStringBetweenTags(html, "<STYLE>", "</STYLE>"), ""); //remove style contents
-                html_styleRemoved = html_styleRemoved.Replace("<STYLE>", "");// remove first reference tag
-                html_styleRemoved = html_styleRemoved.Replace("</STYLE>", ""); // remove second reference tag
+                html_styleRemoved = Regex.Replace(html, "(<STYLE(\\s[^>]*)?>).*?(</STYLE>)", "$1$3", RegexOptions.IgnoreCase | RegexOptions.Singleline); //remove style contents
+                html_styleRemoved = Regex.Replace(html_styleRemoved, "<STYLE(\\s[^>]*)?>", "", RegexOptions.IgnoreCase);// remove first reference tag
+                html_styleRemoved = Regex.Replace(html_styleRemoved, "</STYLE>", "", RegexOptions.IgnoreCase); // remove second reference tag
             }
 
             return html_styleRemoved;
@@ -212,6 +214,7 @@ namespace ViewBuilder
                 if (current.Contains("<LINK"))
                 {
                     string linkFile = getStringBetweenTags(html, "href", ".css"); //this is the string between href and .css
+                    if (linkFile == null) { return CSSFile; } //a link to no .css file, such as an icon, names no CSS file
                     string linkFile2 = linkFile.Replace("=", ""); //this removes the equals sign from the string
                     CSSFile = linkFile2.Replace("\"", ""); //this removes the quotation mark from the string
                     CSSFile = CSSFile + ".css";
@@ -223,6 +226,26 @@ namespace ViewBuilder
             }
 
             return CSSFile;
+        }
+
+        /*
+         * Wraps an HTML fragment in the clipboard's HTML format, whose header gives the byte
+         * offsets of the page and of the fragment in it. The browser's Paste command inserts
+         * only what that header marks as the fragment.
+         * @param string - the HTML to paste
+         * @return the text to put on the clipboard as TextDataFormat.Html
+         */
+        public String toClipboardHtml(string fragment)
+        {
+            string header = "Version:0.9\r\nStartHTML:{0:D10}\r\nEndHTML:{1:D10}\r\nStartFragment:{2:D10}\r\nEndFragment:{3:D10}\r\n";
+            string start = "<HTML><BODY>\r\n<!--StartFragment-->";
+            string end = "<!--EndFragment-->\r\n</BODY></HTML>";
+
+            int startHtml = String.Format(header, 0, 0, 0, 0).Length;
+            int startFragment = startHtml + Encoding.UTF8.GetByteCount(start);
+            int endFragment = startFragment + Encoding.UTF8.GetByteCount(fragment);
+
+            return String.Format(header, startHtml, endFragment + end.Length, startFragment, endFragment) + start + fragment + end;
         }
 
         /*
@@ -253,14 +276,20 @@ namespace ViewBuilder
             Color clr2 = System.Drawing.ColorTranslator.FromHtml(textColor);
 
 
+            // The user's caret and selection, put back after each match is coloured.
+            int caret = rtb.SelectionStart;
+            int selected = rtb.SelectionLength;
+
             //find all the matching patterns in the string
             foreach (Match myMatch in regularEx.Matches(rtb.Text))
             {
                 //this is used to highlight the code after being typed and after any pasted HTML code.
-                rtb.Select(myMatch.Index + 1, myMatch.Length - 2 );
+                // A match such as "<LINK" has no closing bracket, so only its "<" is left out.
+                rtb.Select(myMatch.Index + 1, myMatch.Length - (myMatch.Value.EndsWith(">") ? 2 : 1));
                 rtb.SelectionColor = color;
-                // Clears the selection so the last match does not stay highlighted.
-                rtb.Select(0, 0);
+                // Puts the user's caret back, so the last match does not stay highlighted and
+                // typing goes on where it was.
+                rtb.Select(caret, selected);
             }//end od the for loop
         }//end of syntaxHighlight() method.
 

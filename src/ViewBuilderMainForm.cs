@@ -94,8 +94,9 @@ namespace ViewBuilder
                 // Open with an empty name.
                 openFileDialog.FileName = null;
 
-                // Only a name is chosen here. The file is first written when the HTML or CSS box
-                // loses focus, and is added to the cleanup list at that point.
+                // Only a name is chosen here, and nothing is written to it. Each time the HTML or
+                // CSS box loses focus, the page is written to a new temp file, which is added to
+                // the cleanup list at that point.
                 TempFileName = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
                 browser.Select();
 
@@ -191,6 +192,10 @@ namespace ViewBuilder
             saveFileDialog.FilterIndex = 0;
             saveFileDialog.RestoreDirectory = true;
             
+            // Design-view edits reach Temp only when the HTML box is entered or left, so it is
+            // refreshed as in saveFile_Click.
+            if (htmlOutput.Focused == false) { Temp = text.filterWebBrowserCode(browser.DocumentText); }
+            else { Temp = htmlOutput.Text; }
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != null)
             {
@@ -270,8 +275,9 @@ namespace ViewBuilder
 
             if (fileNameLabel.Text != "")
             {
-                // The temp path is added to the cleanup list on every leave, so the same path is
-                // usually listed several times.
+                // Each leave writes a new temp file, so going back reloads the page as it was
+                // before. Every one is added to the cleanup list.
+                TempFileName = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
                 StreamWriter saveFile = new StreamWriter(TempFileName);
                 tempFileList.Add(TempFileName);
                 saveFile.WriteLine(Temp);
@@ -331,7 +337,7 @@ namespace ViewBuilder
 
             // The user's clipboard is replaced with this HTML fragment, and Paste then inserts it
             // at the caret.
-            Clipboard.SetText(html, TextDataFormat.Html);
+            Clipboard.SetText(text.toClipboardHtml(html), TextDataFormat.Html);
 
             if (fileNameLabel.Text != "")
             {
@@ -346,7 +352,7 @@ namespace ViewBuilder
 
             // The user's clipboard is replaced with this HTML fragment. Unlike the selection-based
             // inserts, this does not check that the browser has focus.
-            Clipboard.SetText(html, TextDataFormat.Html);
+            Clipboard.SetText(text.toClipboardHtml(html), TextDataFormat.Html);
 
             if (fileNameLabel.Text != "")
             {
@@ -385,7 +391,7 @@ namespace ViewBuilder
             string upcaseHtml = htmlOutput.Text.ToUpper();
             string cssLinkUrl = text.getUrlFromLink(htmlOutput.Text);
 
-            if (upcaseHtml.Contains("<LINK"))
+            if (upcaseHtml.Contains("<LINK") && cssLinkUrl != "")
             {
                 // When the page links a stylesheet, the CSS box is written to the path taken from
                 // that link, replacing the file's contents.
@@ -397,10 +403,14 @@ namespace ViewBuilder
                 string cssLink = text.getCSSFromURL(htmlOutput.Text);
             }
 
-            // This name is built but never used. The page is written to TempFileName.
+            // With no page open there is nothing to write or reload.
+            if (fileNameLabel.Text == "") { return; }
+
+            // Each leave writes a new temp file, so going back reloads the page as it was before.
             string file = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
+            TempFileName = file;
             
-            // The HTML box is written to the current temp file and reloaded, so a CSS change shows
+            // The HTML box is written to the new temp file and reloaded, so a CSS change shows
             // up in the design view through the linked file.
             StreamWriter saveFile = new StreamWriter(TempFileName);
             tempFileList.Add(TempFileName);
@@ -439,8 +449,7 @@ namespace ViewBuilder
 
         /// <summary>
         /// Every temp file this session created is deleted here, including the ones the HTML and
-        /// CSS boxes wrote when they lost focus. A name can appear in the list more than once.
-        /// File.Delete does not throw for a path that is already gone, so repeats are harmless.
+        /// CSS boxes wrote when they lost focus, each under its own name.
         /// </summary>
         private void ViewBuilderMainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -524,7 +533,7 @@ namespace ViewBuilder
 
                 foreach (string item in textBox)
                 {
-                    sb.Append("<OPTION VALUE = " + item + ">" + item + "</OPTION>\r\n");
+                    sb.Append("<OPTION VALUE = '" + item + "'>" + item + "</OPTION>\r\n");
                 }
                 sb.Insert(0, "<SELECT ID = ' '>\r\n");
                 sb.Insert(sb.Length, "</SELECT>\r\n");
@@ -583,7 +592,7 @@ namespace ViewBuilder
 
                 foreach (string item in textBox)
                 {
-                    sb.Append("<LI ID = " + item + ">" + item + "</LI>\r\n");
+                    sb.Append("<LI ID = '" + item + "'>" + item + "</LI>\r\n");
                 }
                 sb.Insert(0, "<UL ID = ' ' >\r\n");
                 sb.Insert(sb.Length, "</UL>\r\n");
@@ -608,7 +617,7 @@ namespace ViewBuilder
                hr.Append("<hr>");
                // The clipboard route inserts at the caret without needing a selection, so only
                // browser focus is checked.
-               Clipboard.SetText(hr.ToString(), TextDataFormat.Html);
+               Clipboard.SetText(text.toClipboardHtml(hr.ToString()), TextDataFormat.Html);
                string clip = Clipboard.GetText();
                Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
             }
@@ -799,7 +808,7 @@ namespace ViewBuilder
                 div.Append("<DIV></DIV>\r\n");
                 // The clipboard route inserts at the caret without needing a selection, so only
                 // browser focus is checked.
-                Clipboard.SetText(div.ToString(), TextDataFormat.Html);
+                Clipboard.SetText(text.toClipboardHtml(div.ToString()), TextDataFormat.Html);
                 string clip = Clipboard.GetText();
                 Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
             }
@@ -936,7 +945,7 @@ namespace ViewBuilder
                 // The selected text is used both as the value and as the label. Every control
                 // inserted this way shares the name "insertName", which puts radio buttons in one
                 // group.
-                sb.Append("<P><input type='radio' value=" + range.text + " name ='insertName'>" + range.text + "</P>");
+                sb.Append("<P><input type='radio' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
             }
             else
@@ -956,7 +965,7 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                sb.Append("<P><input type='checkbox' value=" + range.text + " name ='insertName'>" + range.text + "</P>");
+                sb.Append("<P><input type='checkbox' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
             }
             else
@@ -1060,8 +1069,9 @@ namespace ViewBuilder
                 // Open with an empty name.
                 openFileDialog.FileName = null;
 
-                // Only a name is chosen here. The file is first written when the HTML or CSS box
-                // loses focus, and is added to the cleanup list at that point.
+                // Only a name is chosen here, and nothing is written to it. Each time the HTML or
+                // CSS box loses focus, the page is written to a new temp file, which is added to
+                // the cleanup list at that point.
                 TempFileName = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
                 browser.Select();
 
@@ -1180,7 +1190,7 @@ namespace ViewBuilder
                 // The selected text is used both as the value and as the label. Every control
                 // inserted this way shares the name "insertName", which puts radio buttons in one
                 // group.
-                sb.Append("<P><input type='radio' value=" + range.text + " name ='insertName'>" + range.text + "</P>");
+                sb.Append("<P><input type='radio' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
             }
             else
@@ -1200,7 +1210,7 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                sb.Append("<P><input type='checkbox' value=" + range.text + " name ='insertName'>" + range.text + "</P>");
+                sb.Append("<P><input type='checkbox' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
             }
             else
@@ -1219,7 +1229,7 @@ namespace ViewBuilder
 
             // The user's clipboard is replaced with this HTML fragment. Unlike the selection-based
             // inserts, this does not check that the browser has focus.
-            Clipboard.SetText(html, TextDataFormat.Html);
+            Clipboard.SetText(text.toClipboardHtml(html), TextDataFormat.Html);
 
             if (fileNameLabel.Text != "")
             { 

@@ -196,9 +196,27 @@ namespace System.Windows.Forms
                     pasteHTML("<A href=\"" + address + "\">" + selected + "</A>");
                     return true;
                 case "Unlink": pasteHTML(Regex.Replace(selected, "</?A(\\s[^>]*)?>", "", RegexOptions.IgnoreCase)); return true;
-                case "Paste": pasteHTML(Clipboard.GetText(TextDataFormat.Html)); return true;
+                case "Paste":
+                    string fragment = Fragment(Clipboard.GetText(TextDataFormat.Html));
+                    if (fragment == null) { return false; }
+                    pasteHTML(fragment);
+                    return true;
                 default: return false;
             }
+        }
+
+        /// <summary>
+        /// The part of the clipboard's HTML format that its header's StartFragment and EndFragment
+        /// byte offsets mark; null, and nothing pasted, where there is no such header.
+        /// </summary>
+        private static string Fragment(string clipboard)
+        {
+            Match start = Regex.Match(clipboard, "StartFragment:(\\d+)");
+            Match end = Regex.Match(clipboard, "EndFragment:(\\d+)");
+            if (!start.Success || !end.Success) { return null; }
+            byte[] bytes = Text.Encoding.UTF8.GetBytes(clipboard);
+            int from = int.Parse(start.Groups[1].Value);
+            return Text.Encoding.UTF8.GetString(bytes, from, int.Parse(end.Groups[1].Value) - from);
         }
     }
 }

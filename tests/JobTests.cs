@@ -117,15 +117,15 @@ namespace ViewBuilder.Tests
         public void FormControls_AreMadeFromTheSelectedText()
         {
             StartNew();
-            TypeAndSelect("one two three four");
+            TypeAndSelect("one two big three small four");
             Select("one"); Click("textArea");
             Select("two"); Click("button");
-            Select("three"); Click("radioButton");
-            Select("four"); Click("checkBox");
+            Select("big three"); Click("radioButton");
+            Select("small four"); Click("checkBox");
             Assert.Contains("<TEXTAREA>\none\n</TEXTAREA>\n", Browser.Text);
             Assert.Contains("<BUTTON ID = 'two'>two</BUTTON>\n", Browser.Text);
-            Assert.Contains("<P><INPUT type='radio' value=three name ='insertName'>three</P>", Browser.Text);
-            Assert.Contains("<P><INPUT type='checkbox' value=four name ='insertName'>four</P>", Browser.Text);
+            Assert.Contains("<P><INPUT type='radio' value='big three' name ='insertName'>big three</P>", Browser.Text);
+            Assert.Contains("<P><INPUT type='checkbox' value='small four' name ='insertName'>small four</P>", Browser.Text);
         }
 
         [Fact]
@@ -146,13 +146,13 @@ namespace ViewBuilder.Tests
         public void Lists_AreMadeFromTheSelectedLines()
         {
             StartNew();
-            TypeAndSelect("a\nb\nc\nd\ne\nf");
-            Select("a\nb"); Click("insertDropDownListButton");
+            TypeAndSelect("a a\nb\nc\nd\ne e\nf");
+            Select("a a\nb"); Click("insertDropDownListButton");
             Select("c\nd"); Click("insertOrderedListButton");
-            Select("e\nf"); Click("insertUnorderedListButton");
-            Assert.Contains("<SELECT ID = ' '>\n<OPTION VALUE = a>a</OPTION>\n<OPTION VALUE = b>b</OPTION>\n</SELECT>", Browser.Text);
+            Select("e e\nf"); Click("insertUnorderedListButton");
+            Assert.Contains("<SELECT ID = ' '>\n<OPTION VALUE = 'a a'>a a</OPTION>\n<OPTION VALUE = 'b'>b</OPTION>\n</SELECT>", Browser.Text);
             Assert.Contains("<OL ID = >\n<LI ID = 'c'>c</LI>\n<LI ID = 'd'>d</LI>\n</OL>", Browser.Text);
-            Assert.Contains("<UL ID = ' ' >\n<LI ID = e>e</LI>\n<LI ID = f>f</LI>\n</UL>", Browser.Text);
+            Assert.Contains("<UL ID = ' ' >\n<LI ID = 'e e'>e e</LI>\n<LI ID = 'f'>f</LI>\n</UL>", Browser.Text);
         }
 
         [Fact]

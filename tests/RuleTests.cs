@@ -39,6 +39,18 @@ namespace ViewBuilder.Tests
             Assert.Equal("", text.getBrowserCSS(missing));
             Assert.Equal("", text.getCSSFromURL(missing));
             Assert.Equal(Path.Combine(dir, "gone.css"), text.getUrlFromLink(missing));
+
+            string iconOnly = "<HEAD><LINK rel=\"icon\" href=\"a.ico\"></HEAD>";
+            Assert.Equal("", text.getBrowserCSS(iconOnly));
+            Assert.Equal("", text.getCSSFromURL(iconOnly));
+            Assert.Equal("", text.getUrlFromLink(iconOnly));
+        }
+
+        [Fact]
+        public void RemoveStyleElement_DropsStyleElementsInAnyCaseAndKeepsTheRest()
+        {
+            Assert.Equal("<HEAD></HEAD>", text.removeStyleElement("<HEAD></HEAD>"));
+            Assert.Equal("<head></head><p>x</p>", text.removeStyleElement("<head><style type=\"text/css\">p { }</style></head><p>x</p>"));
         }
 
         [Fact]
@@ -52,7 +64,9 @@ namespace ViewBuilder.Tests
         public void SyntaxHighlight_ColoursTagsButNotText()
         {
             RichTextBox box = new RichTextBox { Text = "<P>words</P>" };
+            box.Select(5, 0);
             text.syntaxHighlight(box);
+            Assert.Equal(5, box.SelectionStart);
             box.Select(1, 1);
             Assert.Equal(Color.Red.ToArgb(), box.SelectionColor.ToArgb());
             box.Select(4, 1);
@@ -73,10 +87,36 @@ namespace ViewBuilder.Tests
             rows.Text = "99999999999";
             Assert.Equal(new[] { "You have entered too large of a number value. Please try a smaller number value" },
                 Click("buildTableButton", table));
+            rows.Text = "-2";
+            Assert.Equal(new[] { "You have entered a negative number value. Please try a number value of 0 or more" },
+                Click("buildTableButton", table));
             rows.Text = "2";
             Click("buildTableButton", table);
             Click("okButton", table);
             Assert.Equal("<table><tr><td></td><td></td><td></td></tr><tr><td></td><td></td><td></td></tr></table>", table.HtmlTable);
+        }
+
+        [Fact]
+        public void Editors_LeaveWithoutAPageOrAStylesheetLink()
+        {
+            Start();
+            Css.Focus();
+            Browser.Focus();
+            Click("saveFile", path: Path.Combine(dir, "first.html"));
+            Code.Focus();
+            Browser.Focus();
+            Pump(() => Browser.Text.Contains("<BODY>"));
+
+            string page = Path.Combine(dir, "icon.html");
+            File.WriteAllText(page, "<html><head><link rel=\"icon\" href=\"a.ico\"></head><body>hi</body></html>");
+            Click("openFile", path: page);
+            Pump(() => Code.Text.Contains("<BODY>\r\nhi"));
+            Code.Focus();
+            Css.Focus();
+            Pump(() => Code.Text.Contains("hi"));
+            Browser.Focus();
+            Pump(() => Browser.Text.Contains("hi"));
+            Assert.Equal("", Css.Text);
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace mshtml
         /// Applies a command such as bold or italic to the current selection; value is optional and
         /// showUI defaults to false.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(1065)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1064)]
         bool execCommand([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string cmdID, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool showUI, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object value);
     }
 }
