@@ -59,8 +59,11 @@ namespace ViewBuilder
         {
             if(value.Contains(startTag) && value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length) >= 0)
             {
-                int startPosInValue = value.IndexOf(startTag) + startTag.Length;
-                return value.Substring(startPosInValue, value.IndexOf(endTag, startPosInValue) - startPosInValue);
+                // The end tag is the first after a start tag, and the start tag the last before it,
+                // so an earlier start tag, such as an icon's link before a stylesheet's, is passed over.
+                int endPosInValue = value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length);
+                int startPosInValue = value.LastIndexOf(startTag, endPosInValue - 1) + startTag.Length;
+                return value.Substring(startPosInValue, endPosInValue - startPosInValue);
             }
             else return null;
         }

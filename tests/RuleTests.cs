@@ -25,7 +25,7 @@ namespace ViewBuilder.Tests
         {
             string css = Path.Combine(dir, "site.css");
             File.WriteAllText(css, "p { margin: 0; }");
-            string linked = "<HEAD><LINK rel=\"stylesheet\" href=\"" + css + "\"></HEAD>";
+            string linked = "<HEAD><LINK rel=\"icon\" href=\"a.ico\"><LINK rel=\"stylesheet\" href=\"" + css + "\"></HEAD>";
             Assert.Equal("p { margin: 0; }", text.getBrowserCSS(linked));
             Assert.Equal("p { margin: 0; }", text.getCSSFromURL(linked));
             Assert.Equal(css, text.getUrlFromLink(linked));
