@@ -134,7 +134,7 @@ namespace ViewBuilder
                     cssDoc.Close();
                 }
             }
-            catch (System.IO.FileNotFoundException)
+            catch (System.IO.IOException)
             {
             }
 
@@ -172,7 +172,7 @@ namespace ViewBuilder
                     cssDoc.Close();
                 }
             }
-            catch (System.IO.FileNotFoundException)
+            catch (System.IO.IOException)
             {
             }
 

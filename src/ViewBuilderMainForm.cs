@@ -395,9 +395,16 @@ namespace ViewBuilder
             {
                 // When the page links a stylesheet, the CSS box is written to the path taken from
                 // that link, replacing the file's contents.
-                StreamWriter cssLinkWriteTo = new StreamWriter(cssLinkUrl);
-                cssLinkWriteTo.WriteLine(cssOutput.Text.Trim());
-                cssLinkWriteTo.Close();
+                try
+                {
+                    StreamWriter cssLinkWriteTo = new StreamWriter(cssLinkUrl);
+                    cssLinkWriteTo.WriteLine(cssOutput.Text.Trim());
+                    cssLinkWriteTo.Close();
+                }
+                catch (System.IO.DirectoryNotFoundException)
+                {
+                    MessageBox.Show("The folder of the linked stylesheet was not found, so the CSS was not saved", "Error");
+                }
 
                 int headIndex = htmlOutput.Text.IndexOf("</HEAD>");
                 string cssLink = text.getCSSFromURL(htmlOutput.Text);

@@ -35,10 +35,10 @@ namespace ViewBuilder.Tests
             Assert.Equal("", text.getCSSFromURL(unlinked));
             Assert.Equal("", text.getUrlFromLink(unlinked));
 
-            string missing = linked.Replace("site.css", "gone.css");
+            string missing = linked.Replace("site.css", Path.Combine("gone", "site.css"));
             Assert.Equal("", text.getBrowserCSS(missing));
             Assert.Equal("", text.getCSSFromURL(missing));
-            Assert.Equal(Path.Combine(dir, "gone.css"), text.getUrlFromLink(missing));
+            Assert.Equal(Path.Combine(dir, "gone", "site.css"), text.getUrlFromLink(missing));
 
             string iconOnly = "<HEAD><LINK rel=\"icon\" href=\"a.ico\"></HEAD>";
             Assert.Equal("", text.getBrowserCSS(iconOnly));
@@ -97,7 +97,7 @@ namespace ViewBuilder.Tests
         }
 
         [Fact]
-        public void Editors_LeaveWithoutAPageOrAStylesheetLink()
+        public void Editors_LeaveWithoutAPageOrAReachableStylesheet()
         {
             Start();
             Css.Focus();
@@ -117,6 +117,12 @@ namespace ViewBuilder.Tests
             Browser.Focus();
             Pump(() => Browser.Text.Contains("hi"));
             Assert.Equal("", Css.Text);
+
+            File.WriteAllText(page, "<html><head><link rel=\"stylesheet\" href=\"" + Path.Combine(dir, "gone", "site.css") + "\"></head><body>hi</body></html>");
+            Click("openFile", path: page);
+            Pump(() => Code.Text.Contains("<BODY>\r\nhi"));
+            Css.Focus();
+            Assert.Equal(new[] { "The folder of the linked stylesheet was not found, so the CSS was not saved" }, Answering(() => Browser.Focus()));
         }
 
         [Fact]

@@ -84,6 +84,16 @@ namespace ViewBuilder.Tests
         protected List<string> Click(string name, Form owner = null, string path = null)
         {
             object item = Get<object>(name, owner);
+            return Answering(() =>
+            {
+                if (item is ToolStripItem) { ((ToolStripItem)item).PerformClick(); }
+                else { ((Button)item).PerformClick(); }
+            }, path);
+        }
+
+        /// <summary>Does what a user does and answers the dialogs it opens, as Click does.</summary>
+        protected List<string> Answering(Action act, string path = null)
+        {
             List<string> messages = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
@@ -105,8 +115,7 @@ namespace ViewBuilder.Tests
             timer.Start();
             try
             {
-                if (item is ToolStripItem) { ((ToolStripItem)item).PerformClick(); }
-                else { ((Button)item).PerformClick(); }
+                act();
                 Application.DoEvents();
             }
             finally { timer.Stop(); timer.Dispose(); }
