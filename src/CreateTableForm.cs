@@ -94,8 +94,8 @@ namespace ViewBuilder
         }
 
         /// <summary>
-        /// Only non-numeric, too-large or negative input is caught. The row count is applied before the
-        /// column count.
+        /// Only non-numeric, too-large or negative input is caught. The row count is applied
+        /// before the column count.
         /// </summary>
         private void buildTableButton_Click(object sender, EventArgs e)
         {
