@@ -126,17 +126,12 @@ namespace ViewBuilder
         /// </summary>
         private void addColumnButton_Click(object sender, EventArgs e)
         {
-            int lastColumn = tableDataGridView.ColumnCount;
-
-
             tableDataGridView.ColumnCount = (tableDataGridView.ColumnCount + 1);
 
         }
 
         private void addRowButton_Click(object sender, EventArgs e)
         {
-            int lastRow = tableDataGridView.RowCount;
-
             tableDataGridView.RowCount = (tableDataGridView.RowCount + 1);
 
         }

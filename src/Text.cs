@@ -258,12 +258,6 @@ namespace ViewBuilder
         */
         public void syntaxHighlight( RichTextBox rtb )
         {
-            StringBuilder sb = new StringBuilder();
-            StringBuilder sb2 = new StringBuilder();
-
-            sb.Append(rtb.Text);
-
-
             String p = htmlTags();
 
 
@@ -272,11 +266,9 @@ namespace ViewBuilder
 
 
             String htmlColor = "#ff0000";
-            String textColor = "#000000";
 
             //uses the html colors in around the html code to change their appearance
             Color color = System.Drawing.ColorTranslator.FromHtml(htmlColor);
-            Color clr2 = System.Drawing.ColorTranslator.FromHtml(textColor);
 
 
             // The user's caret and selection, put back after each match is coloured.

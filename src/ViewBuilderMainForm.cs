@@ -150,7 +150,6 @@ namespace ViewBuilder
             string filename = "NewWebPage.html";
             OpenedFileName = filename;
             fileNameLabel.Text = filename;
-            string htmlOutputString = filename;
             Temp = "";
 
             string file = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
@@ -266,12 +265,7 @@ namespace ViewBuilder
 
         private void htmlOutput_Leave(object sender, EventArgs e)
         {
-            int headIndex = htmlOutput.Text.IndexOf("</HEAD>");
-
-            string cssLink = text.getCSSFromURL(htmlOutput.Text);
-
             Temp = htmlOutput.Text;
-            string upCaseHtmlOutputText = htmlOutput.Text.ToUpper();
 
             if (fileNameLabel.Text != "")
             {
@@ -405,9 +399,6 @@ namespace ViewBuilder
                 {
                     MessageBox.Show("The folder of the linked stylesheet was not found, so the CSS was not saved", "Error");
                 }
-
-                int headIndex = htmlOutput.Text.IndexOf("</HEAD>");
-                string cssLink = text.getCSSFromURL(htmlOutput.Text);
             }
 
             // With no page open there is nothing to write or reload.
@@ -423,10 +414,6 @@ namespace ViewBuilder
             tempFileList.Add(TempFileName);
             saveFile.WriteLine(htmlOutput.Text);
             saveFile.Close();
-
-            StreamReader readFile = new StreamReader(TempFileName);
-            readFile.ReadToEnd();
-            readFile.Close();
 
             browser.Document.OpenNew(true);
             browser.Navigate(TempFileName);
@@ -496,12 +483,11 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // Each selected line becomes one element. For example, "Yes\r\nNo" becomes two
                 // buttons. If the selection ends with a line break, the last item is empty and
                 // produces an empty element.
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
 
                 foreach (string item in textBox)
                 {
@@ -532,11 +518,10 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // One option is made per line, and the options are then wrapped in a single
                 // SELECT, so two lines give one list with two entries.
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
 
                 foreach (string item in textBox)
                 {
@@ -562,11 +547,10 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // Each line becomes a list item. The OL tags are added around them after the loop,
                 // and pasteHTML replaces the selected text with the whole list.
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
 
                 foreach (string item in textBox)
                 {
@@ -593,9 +577,8 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
 
                 foreach (string item in textBox)
                 {
@@ -625,7 +608,6 @@ namespace ViewBuilder
                // The clipboard route inserts at the caret without needing a selection, so only
                // browser focus is checked.
                Clipboard.SetText(text.toClipboardHtml(hr.ToString()), TextDataFormat.Html);
-               string clip = Clipboard.GetText();
                Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
             }
             else
@@ -644,12 +626,11 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
                 // Every selected line gets its own H1, so three lines produce three headings
                 // rather than one.
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H1>" + item + "</H1>\r\n");
@@ -677,10 +658,9 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H2>" + item + "</H2>\r\n");
@@ -704,10 +684,9 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H3>" + item + "</H3>\r\n");
@@ -731,10 +710,9 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H4>" + item + "</H4>\r\n");
@@ -758,10 +736,9 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H5>" + item + "</H5>\r\n");
@@ -785,10 +762,9 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<H6>" + item + "</H6>\r\n");
@@ -816,8 +792,7 @@ namespace ViewBuilder
                 // The clipboard route inserts at the caret without needing a selection, so only
                 // browser focus is checked.
                 Clipboard.SetText(text.toClipboardHtml(div.ToString()), TextDataFormat.Html);
-                string clip = Clipboard.GetText();
-                Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
+                 Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
             }
             else
             {
@@ -834,9 +809,8 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<SUP>" + item + "</SUP>\r\n");
@@ -860,9 +834,8 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
                 foreach (string item in textBox)
                 {
                     sb.Append("<SUB>" + item + "</SUB>\r\n");
@@ -886,7 +859,6 @@ namespace ViewBuilder
             if (fileNameLabel.Text != "" && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder area = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // The whole selection, line breaks included, goes into a single TEXTAREA. It is
                 // not split per line.
@@ -947,7 +919,6 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // The selected text is used both as the value and as the label. Every control
                 // inserted this way shares the name "insertName", which puts radio buttons in one
@@ -970,7 +941,6 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 sb.Append("<P><input type='checkbox' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
@@ -1015,7 +985,6 @@ namespace ViewBuilder
             // save.
             OpenedFileName = filename;
             fileNameLabel.Text = filename;
-            string htmlOutputString = filename;
             Temp = "";
 
             string file = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
@@ -1140,7 +1109,6 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // The whole selection, line breaks included, goes into a single TEXTAREA. It is
                 // not split per line.
@@ -1162,12 +1130,11 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // Each selected line becomes one element. For example, "Yes\r\nNo" becomes two
                 // buttons. If the selection ends with a line break, the last item is empty and
                 // produces an empty element.
-                string[] textBox = Regex.Split(range.text.ToString(), "\r\n");
+                string[] textBox = Regex.Split(range.text, "\r\n");
 
                 foreach (string item in textBox)
                 {
@@ -1192,7 +1159,6 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // The selected text is used both as the value and as the label. Every control
                 // inserted this way shares the name "insertName", which puts radio buttons in one
@@ -1215,7 +1181,6 @@ namespace ViewBuilder
             if (!(fileNameLabel.Text == "") && browser.Focused && Doc.selection.type == "Text")
             {
                 StringBuilder sb = new StringBuilder();
-                IHTMLSelectionObject currentSelection = doc.selection;
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 sb.Append("<P><input type='checkbox' value='" + range.text + "' name ='insertName'>" + range.text + "</P>");
                 range.pasteHTML(sb.ToString());
