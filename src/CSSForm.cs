@@ -38,8 +38,7 @@ namespace ViewBuilder
             OpenFileDialog open = new OpenFileDialog();
 
             //this is the default variable that will open upon launch
-            string InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            open.InitialDirectory = InitialDirectory;
+            open.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
             open.Title = "Open CSS to Link";
             open.Filter = "CSS Files (*.css)|*.css"; //sets the default file type to open by cats... 

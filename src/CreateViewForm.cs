@@ -19,7 +19,7 @@ namespace ViewBuilder
 
         private void saveViewButton_Click(object sender, EventArgs e)
         {
-            string str = inputViewNameText.Text.ToString();
+            string str = inputViewNameText.Text;
 
             // The name becomes the PHP class name, the method name, the require path and both file
             // names. Letters, digits and underscores only, so no slash, dot or quote can reach the
@@ -29,8 +29,6 @@ namespace ViewBuilder
                 MessageBox.Show("The view name must be a valid PHP class name (letters, digits and underscores, not starting with a digit).");
                 return;
             }
-
-            string viewPath = str;
 
             StringBuilder controllerFile = new StringBuilder();
             StringBuilder viewFile = new StringBuilder();
@@ -48,7 +46,7 @@ namespace ViewBuilder
             controllerFile.Append("public function " + str + "(){//begin function\r\n\r\n");
             controllerFile.Append("$mode = $this->getMode();\r\n\r\n");
             controllerFile.Append("//load the view\r\n");
-            // This path must match the view file name written below; viewPath always equals str.
+            // This path must match the view file name written below.
             controllerFile.Append("require_once $mode .'views/" + str + ".php';\r\n\r\n");
             controllerFile.Append("}//end function\r\n\r\n");
             controllerFile.Append("}//end controller class\r\n\r\n");
@@ -76,7 +74,7 @@ namespace ViewBuilder
             // controller is written first, so if the view write throws, the controller is left on
             // disk alone.
             System.IO.File.WriteAllText(@"C:\wamp\www\cms\controllers\" + str + ".php", controllerData);
-            System.IO.File.WriteAllText(@"C:\wamp\www\cms\views\" + viewPath + ".php", viewData);
+            System.IO.File.WriteAllText(@"C:\wamp\www\cms\views\" + str + ".php", viewData);
 
             Close();
 

@@ -25,8 +25,7 @@ namespace ViewBuilder
         private void openImageButton_Click(object sender, EventArgs e)
         {
 
-            string InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            openImageDialog.InitialDirectory = InitialDirectory;
+            openImageDialog.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             openImageDialog.Title = "Open Image to Insert";
             openImageDialog.Filter = "PNG Files (*.png)|*.png|JPEG Files (*.jpeg)|*.jpeg|JPG Files (*.jpg)|*.jpg|GIF Files (*.gif)|*.gif"; //sets the default file type to open by cats...
             openImageDialog.FilterIndex = 0; //sets the filter's default to what it was before 

@@ -15,10 +15,7 @@ namespace ViewBuilder
         /// </summary>
         public String filterFirstString(string stringMatch, string inputString)
         {
-            string input = inputString;
-            string firstFilter = input.Replace(stringMatch, " ");
-
-            return firstFilter;
+            return inputString.Replace(stringMatch, " ");
         }
 
         /*
@@ -30,12 +27,9 @@ namespace ViewBuilder
          */
         public string replaceAll(String input, String replace, String replaceWith)
         {
-            string output;
-
             try
             {
-                output = input.Replace(replace, replaceWith);
-                return output;
+                return input.Replace(replace, replaceWith);
             }
             catch (System.ArgumentNullException)
             {
@@ -128,8 +122,7 @@ namespace ViewBuilder
                     String CSSFile = linkFile2.Replace("\"", ""); //this removes the quotation mark from the string
 
                     System.IO.StreamReader cssDoc = new System.IO.StreamReader(CSSFile + ".css");
-                    string cssDocTemp = cssDoc.ReadToEnd();
-                    CSSText = cssDocTemp;
+                    CSSText = cssDoc.ReadToEnd();
 
                     cssDoc.Close();
                 }
@@ -166,8 +159,7 @@ namespace ViewBuilder
                     string CSSFile = linkFile2.Replace("\"", "") + ".css";
 
                     System.IO.StreamReader cssDoc = new System.IO.StreamReader(CSSFile);
-                    string cssDocTemp = cssDoc.ReadToEnd();
-                    CSSText = cssDocTemp;
+                    CSSText = cssDoc.ReadToEnd();
 
                     cssDoc.Close();
                 }
@@ -258,11 +250,8 @@ namespace ViewBuilder
         */
         public void syntaxHighlight( RichTextBox rtb )
         {
-            String p = htmlTags();
-
-
             //creates regular expression object
-            Regex regularEx = new Regex(p);
+            Regex regularEx = new Regex(htmlTags());
 
 
             String htmlColor = "#ff0000";
@@ -321,9 +310,7 @@ namespace ViewBuilder
             htmlBreak.Append("|<INPUT/>");
             htmlBreak.Append("|<META");
 
-            string htmlTagsPreFix = htmlBreak.ToString();
-
-            return htmlTagsPreFix;
+            return htmlBreak.ToString();
         }
     }//end of programmer created Text class
     }

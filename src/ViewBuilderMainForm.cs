@@ -44,14 +44,12 @@ namespace ViewBuilder
         private void browserLoad_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             //--if page has CSS, put the source code in the cssOutput box
-            string cssCode = text.getBrowserCSS(browser.DocumentText);
-            cssOutput.Text = cssCode;
+            cssOutput.Text = text.getBrowserCSS(browser.DocumentText);
 
             //--to hide systems stuff that we don't care to view within HTML output tab
-            string temp = text.filterWebBrowserCode(browser.DocumentText);
             // Temp holds the page source with the browser's own additions filtered out. Save
             // writes this text, so it must be refreshed after every load.
-            Temp = temp;
+            Temp = text.filterWebBrowserCode(browser.DocumentText);
 
             //--put edited code into the htmlOutput box
             htmlOutput.Text = Temp;
@@ -198,14 +196,11 @@ namespace ViewBuilder
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != null)
             {
-                string saveFilePath = saveFileDialog.FileName;
-                StreamWriter saveFile = new StreamWriter(saveFilePath, false);
+                StreamWriter saveFile = new StreamWriter(saveFileDialog.FileName, false);
 
                 saveFile.Write(Temp);
 
-                string saveFilePathSafeName = saveFileDialog.FileName;
-                string saveFilePathSafeName2 = fileOperations.safeFileName(saveFilePathSafeName);
-                OpenedFileName = saveFilePathSafeName2;
+                OpenedFileName = fileOperations.safeFileName(saveFileDialog.FileName);
                 fileNameLabel.Text = OpenedFileName;
 
                 saveFile.Close();
@@ -303,8 +298,7 @@ namespace ViewBuilder
                 // On entering the box, it is refilled from the live browser document so that edits
                 // made in the design view appear before any typing. Syntax highlighting is then
                 // applied.
-                string analyzeForSystemSourceCode = text.filterWebBrowserCode(browser.DocumentText);
-                Temp = analyzeForSystemSourceCode;
+                Temp = text.filterWebBrowserCode(browser.DocumentText);
 
                 htmlOutput.Text = Temp; //this adds the document text to the output box
 
@@ -405,8 +399,7 @@ namespace ViewBuilder
             if (fileNameLabel.Text == "") { return; }
 
             // Each leave writes a new temp file, so going back reloads the page as it was before.
-            string file = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
-            TempFileName = file;
+            TempFileName = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString() + ".html";
             
             // The HTML box is written to the new temp file and reloaded, so a CSS change shows
             // up in the design view through the linked file.
@@ -425,8 +418,7 @@ namespace ViewBuilder
             {
                 // The HTML box is refreshed from the browser before CSS editing, so that the leave
                 // handler writes the current page.
-                string analyzeForSystemSourceCode = text.filterWebBrowserCode(browser.DocumentText);
-                Temp = analyzeForSystemSourceCode;
+                Temp = text.filterWebBrowserCode(browser.DocumentText);
 
                 htmlOutput.Text = Temp; //this adds the document text to the output box
             }
@@ -1072,17 +1064,14 @@ namespace ViewBuilder
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != null)
             {
-                string saveFilePath = saveFileDialog.FileName;
                 // Passing false overwrites any existing file instead of appending to it.
-                StreamWriter saveFile = new StreamWriter(saveFilePath, false);
+                StreamWriter saveFile = new StreamWriter(saveFileDialog.FileName, false);
 
                 saveFile.Write(Temp);
 
-                string saveFilePathSafeName = saveFileDialog.FileName;
                 // The label shows the file name without its folder, and later Save dialogs start
                 // from that name.
-                string saveFilePathSafeName2 = fileOperations.safeFileName(saveFilePathSafeName);
-                OpenedFileName = saveFilePathSafeName2;
+                OpenedFileName = fileOperations.safeFileName(saveFileDialog.FileName);
                 fileNameLabel.Text = OpenedFileName;
 
                 saveFile.Close();
