@@ -19,12 +19,12 @@ namespace ViewBuilder
 
         private void saveViewButton_Click(object sender, EventArgs e)
         {
-            string str = inputViewNameText.Text;
+            string viewName = inputViewNameText.Text;
 
             // The name becomes the PHP class name, the method name, the require path and both file
             // names. Letters, digits and underscores only, so no slash, dot or quote can reach the
             // paths or the generated source.
-            if (!IsValidPhpIdentifier(str))
+            if (!IsValidPhpIdentifier(viewName))
             {
                 MessageBox.Show("The view name must be a valid PHP class name (letters, digits and underscores, not starting with a digit).");
                 return;
@@ -40,14 +40,14 @@ namespace ViewBuilder
             controllerFile.Append("$noAcess = '/cms/controllers/file.php';\r\n\r\n");
             controllerFile.Append("//if the url requested is not the index file then exit the script\r\n");
             controllerFile.Append("if ( $URL == $noAcess)exit('No direct script access allowed');\r\n\r\n");
-            controllerFile.Append("class " + str + " extends Controller{//begin class controller\r\n\r\n");
+            controllerFile.Append("class " + viewName + " extends Controller{//begin class controller\r\n\r\n");
             // A method named after its class runs as the constructor in PHP versions that honour
             // old-style constructors.
-            controllerFile.Append("public function " + str + "(){//begin function\r\n\r\n");
+            controllerFile.Append("public function " + viewName + "(){//begin function\r\n\r\n");
             controllerFile.Append("$mode = $this->getMode();\r\n\r\n");
             controllerFile.Append("//load the view\r\n");
             // This path must match the view file name written below.
-            controllerFile.Append("require_once $mode .'views/" + str + ".php';\r\n\r\n");
+            controllerFile.Append("require_once $mode .'views/" + viewName + ".php';\r\n\r\n");
             controllerFile.Append("}//end function\r\n\r\n");
             controllerFile.Append("}//end controller class\r\n\r\n");
             controllerFile.Append("?>");
@@ -73,8 +73,8 @@ namespace ViewBuilder
             // WriteAllText overwrites an existing file of the same name without asking. The
             // controller is written first, so if the view write throws, the controller is left on
             // disk alone.
-            System.IO.File.WriteAllText(@"C:\wamp\www\cms\controllers\" + str + ".php", controllerData);
-            System.IO.File.WriteAllText(@"C:\wamp\www\cms\views\" + str + ".php", viewData);
+            System.IO.File.WriteAllText(@"C:\wamp\www\cms\controllers\" + viewName + ".php", controllerData);
+            System.IO.File.WriteAllText(@"C:\wamp\www\cms\views\" + viewName + ".php", viewData);
 
             Close();
 

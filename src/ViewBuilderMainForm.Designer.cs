@@ -312,7 +312,7 @@ namespace ViewBuilder
             this.HeadingsDownButton.Name = "HeadingsDownButton";
             this.HeadingsDownButton.Size = new System.Drawing.Size(70, 22);
             this.HeadingsDownButton.Text = "Headings";
-            this.HeadingsDownButton.Click += new System.EventHandler(this.toolStripDropDownButton1_Click);
+            this.HeadingsDownButton.Click += new System.EventHandler(this.HeadingsDownButton_Click);
             // 
             // h1ToolStripMenuItem
             // 

@@ -479,9 +479,9 @@ namespace ViewBuilder
                 // Each selected line becomes one element. For example, "Yes\r\nNo" becomes two
                 // buttons. If the selection ends with a line break, the last item is empty and
                 // produces an empty element.
-                string[] textBox = Regex.Split(range.text, "\r\n");
+                string[] lines = Regex.Split(range.text, "\r\n");
 
-                foreach (string item in textBox)
+                foreach (string item in lines)
                 {
                     sb.Append("<BUTTON ID = '" + item + "'>" + item + "</BUTTON>\r\n");
                 }
@@ -513,9 +513,9 @@ namespace ViewBuilder
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // One option is made per line, and the options are then wrapped in a single
                 // SELECT, so two lines give one list with two entries.
-                string[] textBox = Regex.Split(range.text, "\r\n");
+                string[] lines = Regex.Split(range.text, "\r\n");
 
-                foreach (string item in textBox)
+                foreach (string item in lines)
                 {
                     sb.Append("<OPTION VALUE = '" + item + "'>" + item + "</OPTION>\r\n");
                 }
@@ -542,9 +542,9 @@ namespace ViewBuilder
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
                 // Each line becomes a list item. The OL tags are added around them after the loop,
                 // and pasteHTML replaces the selected text with the whole list.
-                string[] textBox = Regex.Split(range.text, "\r\n");
+                string[] lines = Regex.Split(range.text, "\r\n");
 
-                foreach (string item in textBox)
+                foreach (string item in lines)
                 {
                     sb.Append("<LI ID = '" + item + "'>" + item + "</LI>\r\n");
                 }
@@ -570,9 +570,9 @@ namespace ViewBuilder
             {
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text, "\r\n");
+                string[] lines = Regex.Split(range.text, "\r\n");
 
-                foreach (string item in textBox)
+                foreach (string item in lines)
                 {
                     sb.Append("<LI ID = '" + item + "'>" + item + "</LI>\r\n");
                 }
@@ -622,8 +622,8 @@ namespace ViewBuilder
 
                 // Every selected line gets its own H1, so three lines produce three headings
                 // rather than one.
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H1>" + item + "</H1>\r\n");
 
@@ -632,16 +632,16 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
-        private void toolStripDropDownButton1_Click(object sender, EventArgs e)
+        private void HeadingsDownButton_Click(object sender, EventArgs e)
         {
         }
 
@@ -652,8 +652,8 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H2>" + item + "</H2>\r\n");
 
@@ -662,12 +662,12 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
@@ -678,8 +678,8 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H3>" + item + "</H3>\r\n");
 
@@ -688,12 +688,12 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
@@ -704,8 +704,8 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H4>" + item + "</H4>\r\n");
 
@@ -714,12 +714,12 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
@@ -730,8 +730,8 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H5>" + item + "</H5>\r\n");
 
@@ -740,12 +740,12 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
@@ -756,8 +756,8 @@ namespace ViewBuilder
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
 
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<H6>" + item + "</H6>\r\n");
 
@@ -766,12 +766,12 @@ namespace ViewBuilder
             }
             else
             {
-                StringBuilder h1Error = new StringBuilder();
-                h1Error.Append("1. Make sure a file is open. \r\n");
-                h1Error.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
-                h1Error.Append("3. Select the lines of text you would like to create a heading with. \r\n");
+                StringBuilder headingError = new StringBuilder();
+                headingError.Append("1. Make sure a file is open. \r\n");
+                headingError.Append("2. Make sure you have selected the Live Editor Area by clicking on it. \r\n");
+                headingError.Append("3. Select the lines of text you would like to create a heading with. \r\n");
 
-                MessageBox.Show(h1Error.ToString(), "Error");
+                MessageBox.Show(headingError.ToString(), "Error");
             }
         }
 
@@ -802,8 +802,8 @@ namespace ViewBuilder
             {
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<SUP>" + item + "</SUP>\r\n");
 
@@ -827,8 +827,8 @@ namespace ViewBuilder
             {
                 StringBuilder sb = new StringBuilder();
                 IHTMLTxtRange range = (IHTMLTxtRange)doc.selection.createRange();
-                string[] textBox = Regex.Split(range.text, "\r\n");
-                foreach (string item in textBox)
+                string[] lines = Regex.Split(range.text, "\r\n");
+                foreach (string item in lines)
                 {
                     sb.Append("<SUB>" + item + "</SUB>\r\n");
 
@@ -1123,9 +1123,9 @@ namespace ViewBuilder
                 // Each selected line becomes one element. For example, "Yes\r\nNo" becomes two
                 // buttons. If the selection ends with a line break, the last item is empty and
                 // produces an empty element.
-                string[] textBox = Regex.Split(range.text, "\r\n");
+                string[] lines = Regex.Split(range.text, "\r\n");
 
-                foreach (string item in textBox)
+                foreach (string item in lines)
                 {
                     sb.Append("<BUTTON ID = '" + item + "'>" + item + "</BUTTON>\r\n");
                 }
