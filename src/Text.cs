@@ -150,8 +150,8 @@ namespace ViewBuilder
                 if (current.Contains("<LINK"))
                 {
                     string linkFile = getStringBetweenTags(html, "<LINK", ".css"); //this is the string between <LINK and .css
-                    // Re-appended so the second search has a ".css" end tag to stop at, which
-                    // yields "a once "href=" is skipped.
+                    // Re-appended so the second search has a ".css" end tag to stop at. For
+                    // href="a.css" it gives "a, whose quotation mark is removed below.
                     linkFile += ".css";
 
                     string linkFile2 = getStringBetweenTags(linkFile, "href=", ".css");
