@@ -784,7 +784,7 @@ namespace ViewBuilder
                 // The clipboard route inserts at the caret without needing a selection, so only
                 // browser focus is checked.
                 Clipboard.SetText(text.toClipboardHtml(div.ToString()), TextDataFormat.Html);
-                 Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
+                Doc.execCommand("Paste", false, System.Reflection.Missing.Value);
             }
             else
             {
