@@ -51,11 +51,11 @@ namespace ViewBuilder
          */
         public String getStringBetweenTags(String value, String startTag, String endTag)
         {
-            if(value.Contains(startTag) && value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length) >= 0)
+            // The end tag is the first after a start tag, and the start tag the last before it,
+            // so an earlier start tag, such as an icon's link before a stylesheet's, is passed over.
+            int endPosInValue = value.Contains(startTag) ? value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length) : -1;
+            if(endPosInValue >= 0)
             {
-                // The end tag is the first after a start tag, and the start tag the last before it,
-                // so an earlier start tag, such as an icon's link before a stylesheet's, is passed over.
-                int endPosInValue = value.IndexOf(endTag, value.IndexOf(startTag) + startTag.Length);
                 int startPosInValue = value.LastIndexOf(startTag, endPosInValue - 1) + startTag.Length;
                 return value.Substring(startPosInValue, endPosInValue - startPosInValue);
             }
